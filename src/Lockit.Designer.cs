@@ -822,7 +822,7 @@ namespace Dogfight_1942_Launcher {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Do you want to run a continuous performance test? This will replace the simple benchmark..
+        ///   Looks up a localized string similar to Do you want to continue?.
         /// </summary>
         public static string MessageAskForContinous {
             get {
