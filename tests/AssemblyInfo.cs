@@ -1,4 +1,0 @@
-using Xunit;
-
-// The forms share LauncherForm.myConfig and the process's working folder.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
