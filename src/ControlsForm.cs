@@ -161,9 +161,11 @@ namespace Dogfight_1942_Launcher
         private static void MoveSplitterTo(PropertyGrid grid, int x)
         {
             // Reaches the non-public gridView field of PropertyGrid and its MoveSplitterTo method
-            // by reflection. If either is absent, GetField or GetMethod returns null and a
-            // NullReferenceException follows.
+            // by reflection. Where the field is absent, as in Mono's PropertyGrid, the grid keeps
+            // its own splitter.
             FieldInfo fi = typeof(PropertyGrid).GetField("gridView", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (fi == null)
+                return;
             MethodInfo mi = fi.FieldType.GetMethod("MoveSplitterTo", BindingFlags.NonPublic | BindingFlags.Instance);
             mi.Invoke(fi.GetValue(grid), new object[] { x });
         }
