@@ -328,10 +328,12 @@ namespace Dogfight_1942_Launcher
 
     public override object ConvertTo(ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value, Type destType)
     {
-      // The value must be a named member of the enum. For an undefined value Enum.GetName returns
-      // null, and GetField(null) throws. destType is not checked here, and the result is always a
-      // string.
-      System.Reflection.FieldInfo fi = _enumType.GetField(Enum.GetName(_enumType, value));
+      // An undefined value, such as a code in the file that no key has, has no name and is shown
+      // as its number. destType is not checked here, and the result is always a string.
+      String sName = Enum.GetName(_enumType, value);
+      if (sName == null)
+        return value.ToString();
+      System.Reflection.FieldInfo fi = _enumType.GetField(sName);
       DescriptionAttribute dna = (DescriptionAttribute)Attribute.GetCustomAttribute(fi, typeof(DescriptionAttribute));
 
       if (dna != null)

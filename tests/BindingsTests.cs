@@ -25,6 +25,8 @@ namespace Dogfight_1942_Launcher.Tests
             Assert.Equal("VisionKeyNamesConverter", converter.GetType().Name);
             Assert.Equal("VGLK_LSHIFT", converter.ConvertToString(EVisionKeys.VGLK_LSHIFT));
             Assert.Equal(EVisionKeys.VGLK_KP_ENTER, converter.ConvertFromString("VGLK_KP_ENTER"));
+            // A code in the file that no key has is shown as its number.
+            Assert.Equal("999", converter.ConvertToString((EVisionKeys)999));
             Assert.ThrowsAny<Exception>(() => converter.ConvertFromString("no such key"));
         }
     }
