@@ -477,8 +477,13 @@ namespace Dogfight_1942_Launcher
             catch (Exception)
             {
                 MessageBox.Show(Lockit.ErrorSaveConfig, Lockit.WindowError, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // on error delete files - it means that the file exist and we have not permissions to delete it
-                File.Delete(sConfigFile);
+                // on error delete the file; where that is denied too, the file stays as it is
+                try
+                {
+                    File.Delete(sConfigFile);
+                }
+                catch (Exception)
+                { }
                 return;
             }
 

@@ -80,6 +80,31 @@ namespace Dogfight_1942_Launcher.Tests
                 throw new TargetInvocationException(error);
         }
 
+        /// <summary>
+        /// Answers the message boxes that come up while the call runs, in turn (Cancel past the
+        /// last answer, so that no test hangs), and returns how many came up.
+        /// </summary>
+        public static int Answering(Action call, params DialogResult[] answers)
+        {
+            int iShown = 0;
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms)
+                        if (box.GetType().Name == "MessageBoxForm")
+                        {
+                            box.DialogResult = iShown < answers.Length ? answers[iShown] : DialogResult.Cancel;
+                            iShown++;
+                            break;
+                        }
+                };
+                timer.Start();
+                call();
+            }
+            return iShown;
+        }
+
         public ConfigData ReadConfig()
         {
             using (FileStream stream = File.OpenRead(ConfigPath))

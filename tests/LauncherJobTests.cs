@@ -57,6 +57,21 @@ namespace Dogfight_1942_Launcher.Tests
         }
 
         [Fact]
+        public void AFileThatCannotBeWrittenShowsTheErrorAndTheLauncherStaysOpen()
+        {
+            using (GameFolder game = new GameFolder(GameFolder.Config()))
+            {
+                LauncherForm form = game.ShowLauncher();
+                // A folder in the file's place can be neither written nor deleted as a file.
+                File.Delete(game.ConfigPath);
+                Directory.CreateDirectory(game.ConfigPath);
+
+                Assert.Equal(1, GameFolder.Answering(() => GameFolder.Call(form, "button_Save_Click", form, EventArgs.Empty), DialogResult.OK));
+                Assert.False(form.IsDisposed);
+            }
+        }
+
+        [Fact]
         public void CancelClosesWithoutWriting()
         {
             using (GameFolder game = new GameFolder(GameFolder.Config()))
