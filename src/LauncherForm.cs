@@ -637,6 +637,9 @@ namespace Dogfight_1942_Launcher
                 }
                 else
                 {
+                    // The file read again holds the old language, so the new one is set here as
+                    // SaveSettings sets it.
+                    myConfig.languageCfg.sLanguage = Thread.CurrentThread.CurrentUICulture.EnglishName;
                     SerializeToXml(myConfig, sConfigFile);
                 }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -43,6 +44,32 @@ namespace Dogfight_1942_Launcher.Tests
                     Assert.Equal(language[0], GameFolder.Get<ComboBox>(next, "combo_Language").SelectedItem);
                     Assert.Equal(language[1], GameFolder.Get<Button>(next, "button_Launch").Text);
                 }
+            }
+        }
+
+        [Fact]
+        public void PickingAnotherLanguageWithoutSavingStoresTheNewLanguageAndDropsTheOtherEdits()
+        {
+            using (GameFolder game = new GameFolder(GameFolder.Config()))
+            {
+                LauncherForm form = game.ShowLauncher();
+                ComboBox languages = GameFolder.Get<ComboBox>(form, "combo_Language");
+                GameFolder.Get<CheckBox>(form, "check_VSync").Checked = false;
+                Action pick = () => GameFolder.Call(form, "combo_Language_SelectionChangeCommitted", languages, EventArgs.Empty);
+
+                languages.SelectedItem = "Polish";
+                Assert.Equal(1, GameFolder.Answering(pick, DialogResult.No));
+                Assert.Equal("English", languages.SelectedItem);
+
+                languages.SelectedItem = "Polish";
+                // Application.Restart is not supported in the test's domain, so it throws after the file is written.
+                Exception restart = Assert.Throws<TargetInvocationException>(() => GameFolder.Answering(pick, DialogResult.Yes, DialogResult.No));
+                Assert.IsType<NotSupportedException>(restart.InnerException);
+
+                ConfigData saved = game.ReadConfig();
+                Assert.Equal("Polish (Poland)", saved.languageCfg.sLanguage);
+                Assert.True(saved.displayCfg.resolutionCfg.bVSync);
+                Assert.Equal("Uruchom", GameFolder.Get<Button>(game.ShowLauncher(), "button_Launch").Text);
             }
         }
 
