@@ -110,6 +110,13 @@ namespace Dogfight_1942_Launcher
             // Change language (without refresh - because all texts are now default - it's english)
             ChangeLanguage(myConfig.languageCfg.sLanguage.Remove(2), true);
 
+            // A display stored on another setup, such as a second monitor that is gone now, is
+            // taken as the first one.
+            if (myConfig.displayCfg.resolutionCfg.iDeviceIndex >= Screen.AllScreens.Length)
+            {
+                myConfig.displayCfg.resolutionCfg.iDeviceIndex = 0;
+            }
+
             // Fill available resolutions list and set current.
             ScanAndFillResolutions();
 

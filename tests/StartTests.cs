@@ -41,5 +41,17 @@ namespace Dogfight_1942_Launcher.Tests
                 Assert.Equal("1920x1080", resolutions.SelectedItem);
             }
         }
+
+        [Fact]
+        public void AStoredDisplayThatIsGoneListsTheFirstDisplaysModes()
+        {
+            using (GameFolder game = new GameFolder(GameFolder.Config().Replace("deviceIndex=\"0\"", "deviceIndex=\"2\"")))
+            {
+                LauncherForm form = game.ShowLauncher();
+
+                Assert.Equal("1280x1024", GameFolder.Get<ComboBox>(form, "combo_Resolution").SelectedItem);
+                Assert.Equal(0, LauncherForm.myConfig.displayCfg.resolutionCfg.iDeviceIndex);
+            }
+        }
     }
 }
