@@ -135,9 +135,10 @@ namespace Dogfight_1942_Launcher
                 try
                 {
                     // Assigning a Value different from the current one raises ValueChanged, which
-                    // recomputes fTempSensitivity from the whole step. A step of 7 becomes 10^0.28
-                    // ≈ 1.91.
+                    // recomputes fTempSensitivity from the whole step (a step of 7 gives 10^0.28
+                    // ≈ 1.91), so the loaded sensitivity is put back until the slider is moved.
                     trackBar_MouseSensitivity.Value = (int)fPositon;
+                    fTempSensitivity = playerCfg.mouseCfg.fMouseSensitivity;
                 }
                 catch
                 {
