@@ -23,7 +23,7 @@ namespace Dogfight_1942_Launcher
         private void ControlsForm_Load(object sender, EventArgs e)
         {
 
-            ConfigPlayer playerCfg = new ConfigPlayer();
+            ConfigPlayer playerCfg;
             if (iPlayerID == 0)
                 playerCfg = LauncherForm.myConfig.controlsCfg.player1Config;
             else
@@ -187,12 +187,11 @@ namespace Dogfight_1942_Launcher
         /// </summary>
         private void grid_Bindings_PropertyValueChanged(object s, PropertyValueChangedEventArgs e)
         {
-            // Both casts assume the edited property holds an int-based enum; any other property
+            // The cast assumes the edited property holds an int-based enum; any other property
             // type throws InvalidCastException here.
             int newValue = (int)e.ChangedItem.Value;
-            int oldValue = (int)e.OldValue;
 
-            ConfigPlayer playerCfg = new ConfigPlayer();
+            ConfigPlayer playerCfg;
             if (iPlayerID == 0)
                 playerCfg = LauncherForm.myConfig.controlsCfg.player1Config;
             else
@@ -204,8 +203,7 @@ namespace Dogfight_1942_Launcher
                 {
                     if (obj.PropertyType == typeof(EVisionKeys))
                     {
-                        object oVal = obj.GetValue(TempKeys, new object[] { });
-                        EVisionKeys eKey = (EVisionKeys)oVal;
+                        EVisionKeys eKey = (EVisionKeys)obj.GetValue(TempKeys, new object[] { });
 
                         if ((int)eKey == newValue)
                         {
@@ -223,8 +221,7 @@ namespace Dogfight_1942_Launcher
                 {
                     if (obj.PropertyType == typeof(EVisionKeys))
                     {
-                        object oVal = obj.GetValue(TempKeysMouse, new object[] { });
-                        EVisionKeys eKey = (EVisionKeys)oVal;
+                        EVisionKeys eKey = (EVisionKeys)obj.GetValue(TempKeysMouse, new object[] { });
 
                         if ((int)eKey == newValue)
                         {
@@ -238,7 +235,7 @@ namespace Dogfight_1942_Launcher
 
         private void button_Accept_Click(object sender, EventArgs e)
         {
-            ConfigPlayer playerCfg = new ConfigPlayer();
+            ConfigPlayer playerCfg;
             if (iPlayerID == 0)
                 playerCfg = LauncherForm.myConfig.controlsCfg.player1Config;
             else
@@ -252,12 +249,11 @@ namespace Dogfight_1942_Launcher
                 {
                     if (obj.PropertyType == typeof(EVisionKeys))
                     {
-                        object oVal = obj.GetValue(TempKeys, new object[] { });
-                        EVisionKeys eKey = (EVisionKeys)oVal;
+                        EVisionKeys eKey = (EVisionKeys)obj.GetValue(TempKeys, new object[] { });
 
-                        // A value of 0 counts as unbound. Answering No returns without saving and
+                        // VGLK_UNKNOWN counts as unbound. Answering No returns without saving and
                         // keeps the dialog open with the edits.
-                        if ((int)eKey == 0)
+                        if (eKey == EVisionKeys.VGLK_UNKNOWN)
                         {
                             bHaveUnknows = true;
                         }
@@ -270,10 +266,9 @@ namespace Dogfight_1942_Launcher
                 {
                     if (obj.PropertyType == typeof(EVisionKeys))
                     {
-                        object oVal = obj.GetValue(TempKeysMouse, new object[] { });
-                        EVisionKeys eKey = (EVisionKeys)oVal;
+                        EVisionKeys eKey = (EVisionKeys)obj.GetValue(TempKeysMouse, new object[] { });
 
-                        if ((int)eKey == 0)
+                        if (eKey == EVisionKeys.VGLK_UNKNOWN)
                         {
                             bHaveUnknows = true;
                         }
@@ -283,8 +278,7 @@ namespace Dogfight_1942_Launcher
 
             if (bHaveUnknows)
             {
-                DialogResult temp = MessageBox.Show(Lockit.MessageUnknownKey + "\n" + Lockit.MessageAskForContinous, "", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                if (temp == DialogResult.No)
+                if (MessageBox.Show(Lockit.MessageUnknownKey + "\n" + Lockit.MessageAskForContinous, "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                     return;
             }
 
