@@ -116,8 +116,8 @@ namespace Dogfight_1942_Launcher
   /// to XML; it is hidden from the property editor by Browsable(false). The enum wrapper is the one
   /// shown in the editor and is marked XmlIgnore, so the stored data exists once. Renaming an
   /// XmlAttribute name breaks existing files. The cast in each wrapper does no range check. An int
-  /// from the file with no matching EVisionKeys member comes out as an unnamed enum value, and the
-  /// converter below cannot render that value.
+  /// from the file with no matching EVisionKeys member comes out as an unnamed enum value, which the
+  /// converter below shows as its number.
   /// </summary>
   [Serializable]
   public class ConfigDeviceBindings
