@@ -94,6 +94,28 @@ namespace Dogfight_1942_Launcher.Tests
         }
 
         [Fact]
+        public void OkWithAnUnboundKeyAsksAndNoKeepsTheDialogOpen()
+        {
+            using (GameFolder game = new GameFolder(GameFolder.Config(iDevice1: 0, iDevice2: 2)))
+            {
+                game.ShowLauncher();
+                ConfigDeviceBindings stored = LauncherForm.myConfig.controlsCfg.player1Config.deviceBindings;
+                using (ControlsForm controls = OpenControls(0))
+                {
+                    GameFolder.Get<ConfigDeviceBindings>(controls, "TempKeys").eKeyBoost = EVisionKeys.VGLK_UNKNOWN;
+                    Button ok = GameFolder.Get<Button>(controls, "button_Accept");
+
+                    Assert.Equal(1, GameFolder.Answering(ok.PerformClick, DialogResult.No));
+                    Assert.Same(stored, LauncherForm.myConfig.controlsCfg.player1Config.deviceBindings);
+                    Assert.True(controls.Visible);
+
+                    Assert.Equal(1, GameFolder.Answering(ok.PerformClick, DialogResult.Yes));
+                    Assert.Equal(EVisionKeys.VGLK_UNKNOWN, LauncherForm.myConfig.controlsCfg.player1Config.deviceBindings.eKeyBoost);
+                }
+            }
+        }
+
+        [Fact]
         public void OkWritesTheBindingsAndSensitivityAndCancelLeavesThem()
         {
             using (GameFolder game = new GameFolder(GameFolder.Config(iDevice1: 2, iDevice2: 1)))
